@@ -1,7 +1,7 @@
 namespace App.Views
 {
     using HaierLib.Controls;
-    using Galdalin.POS.BLL;
+    using SolraBex.BLL;
     using System.ComponentModel;
     using System.Threading;
     using System.Windows.Forms;

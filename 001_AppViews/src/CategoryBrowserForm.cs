@@ -2,10 +2,8 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using SolraBex.Interface;
-using SolraBex.POSBLL;
-using Galdalin.POS.BLL;
-using IxridexLib.Controls;
-using IxridexLib.Function;
+using SolraBex.BLL;
+using HaierLib.Controls;
 using System.Runtime.CompilerServices;
 
 namespace App.Views

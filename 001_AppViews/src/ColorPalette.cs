@@ -1,7 +1,7 @@
 using System.Drawing;
 using System.Windows.Forms;
 using SolraBex.Interface;
-using Galdalin.POS.BLL;
+using SolraBex.BLL;
 using System.Runtime.CompilerServices;
 
 namespace App.Views

@@ -2,11 +2,9 @@ using System.ComponentModel;
 using System.Data;
 using System.Data.SqlClient;
 using SolraBex.Interface;
-using Galdalin.POS.BLL;
+using SolraBex.BLL;
 using System.Windows.Forms;
-using SolraBex.POSBLL;
-using IxridexLib.Controls;
-using IxridexLib.Function;
+using HaierLib.Controls;
 using System.Runtime.CompilerServices;
 
 namespace App.Views
@@ -58,9 +56,9 @@ namespace App.Views
         /// <summary>
         /// Manager and DataService are separate storage; setting one leaves the other unchanged.
         /// </summary>
-        internal Galdalin.POS.BLL.RecordManager Manager;
+        internal SolraBex.BLL.RecordManager Manager;
 
-        public Galdalin.POS.BLL.RecordManager DataService
+        public SolraBex.BLL.RecordManager DataService
         {
             [MethodImplAttribute(MethodImplOptions.NoInlining)]
             get;

@@ -2,10 +2,9 @@ using System.ComponentModel;
 using SolraBex.Interface;
 using System.Data.SqlClient;
 using System.Threading;
-using Galdalin.POS.BLL;
-using IxridexLib.Controls;
+using SolraBex.BLL;
+using HaierLib.Controls;
 using System.Windows.Forms;
-using IxridexLib.Function;
 using System.Runtime.CompilerServices;
 
 

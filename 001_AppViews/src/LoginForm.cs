@@ -1,10 +1,8 @@
 using System.ComponentModel;
 using System.Data.SqlClient;
 using SolraBex.Interface;
-using Galdalin.POS.BLL;
-using IxridexLib.Controls;
-using IxridexLib.Function;
-using IxridexLib;
+using SolraBex.BLL;
+using HaierLib.Controls;
 using System.Windows.Forms;
 using System.Threading;
 using System.Runtime.CompilerServices;

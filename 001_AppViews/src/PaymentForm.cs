@@ -1,12 +1,10 @@
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Data.SqlClient;
-using Galdalin.POS.BLL;
+using SolraBex.BLL;
 using SolraBex.Interface;
 using System.Windows.Forms;
-using SolraBex.Barcode;
-using IxridexLib.Controls;
-using IxridexLib.Function;
+using HaierLib.Controls;
 
 namespace App.Views
 {
@@ -82,9 +80,9 @@ namespace App.Views
         /// ParameterStore and Parameters are separate storage; setting one leaves the other
         /// unchanged.
         /// </summary>
-        internal Galdalin.POS.BLL.InventoryService ParameterStore;
+        internal SolraBex.BLL.InventoryService ParameterStore;
 
-        public Galdalin.POS.BLL.InventoryService Parameters
+        public SolraBex.BLL.InventoryService Parameters
         {
             [MethodImplAttribute(MethodImplOptions.NoInlining)]
             get;

@@ -1,11 +1,8 @@
 using System.ComponentModel;
 using System.Data.SqlClient;
 using SolraBex.Interface;
-using SolraBex.POSBLL;
-using SolraBex.Barcode;
-using Galdalin.POS.BLL;
-using IxridexLib.Controls;
-using IxridexLib.Function;
+using SolraBex.BLL;
+using HaierLib.Controls;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 

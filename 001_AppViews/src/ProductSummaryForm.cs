@@ -1,9 +1,9 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using Galdalin.POS.BLL;
+using SolraBex.BLL;
 using System.Data.SqlClient;
 using SolraBex.Interface;
-using IxridexLib.Controls;
+using HaierLib.Controls;
 
 namespace App.Views
 {

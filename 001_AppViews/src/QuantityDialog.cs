@@ -1,8 +1,7 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using SolraBex.Interface;
-using IxridexLib.Controls;
-using SolraBex.POSBLL;
+using HaierLib.Controls;
 using System.Runtime.CompilerServices;
 
 namespace App.Views

@@ -3,11 +3,8 @@ using System.Data;
 using System.Data.SqlClient;
 using SolraBex.Interface;
 using System.Windows.Forms;
-using Galdalin.POS.BLL;
-using IxridexLib.Controls;
-using IxridexLib.Function;
-using SolraBex.Barcode;
-using IxridexLib;
+using SolraBex.BLL;
+using HaierLib.Controls;
 using System.Runtime.CompilerServices;
 
 namespace App.Views

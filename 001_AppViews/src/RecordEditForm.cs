@@ -1,11 +1,9 @@
 using System.ComponentModel;
 using System.Data;
 using System.Data.SqlClient;
-using Galdalin.POS.BLL;
+using SolraBex.BLL;
 using SolraBex.Interface;
-using SolraBex.Barcode;
-using IxridexLib.Controls;
-using IxridexLib.Function;
+using HaierLib.Controls;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 

@@ -1,8 +1,8 @@
 using System.ComponentModel;
 using System.Data.SqlClient;
-using Galdalin.POS.BLL;
+using SolraBex.BLL;
 using SolraBex.Interface;
-using IxridexLib.Controls;
+using HaierLib.Controls;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 

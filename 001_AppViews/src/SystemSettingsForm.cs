@@ -2,13 +2,10 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using IxridexLib.Controls;
-using IxridexLib.Function;
+using HaierLib.Controls;
 using Microsoft.Win32;
-using IxridexLib;
 using SolraBex.Interface;
-using SolraBex.Barcode;
-using Galdalin.POS.BLL;
+using SolraBex.BLL;
 
 
 namespace App.Views

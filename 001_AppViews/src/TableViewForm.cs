@@ -2,7 +2,7 @@ using System.ComponentModel;
 using SolraBex.Interface;
 using System.Data;
 using System.Data.SqlClient;
-using Galdalin.POS.BLL;
+using SolraBex.BLL;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 

@@ -2,8 +2,7 @@ using System.Threading;
 using System.Windows.Forms;
 using System.ComponentModel;
 using HaierLib.Controls;
-using HaierLib.Function;
-using Galdalin.POS.BLL;
+using SolraBex.BLL;
 
 namespace App.Views
 {

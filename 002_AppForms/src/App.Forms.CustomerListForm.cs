@@ -3,7 +3,6 @@ namespace App.Forms
     using System.Windows.Forms;
     using SolraBex.BLL;
     using HaierLib.Controls;
-    using HaierLib.Function;
     using System.ComponentModel;
 
     /// <summary>

@@ -4,7 +4,6 @@ namespace App.Forms
     using SolraBex.BLL;    
     using SolraBex.Interface;
     using HaierLib.Controls;
-    using HaierLib.Function;
     using System.ComponentModel;
 
     /// <summary>

@@ -3,7 +3,6 @@ namespace App.Forms
     using System.IO.Ports;
     using System.Windows.Forms;
     using SolraBex.BLL;    
-    using HaierLib.Function;
     using HaierLib.Controls;
     using System.ComponentModel;
     using System.Collections.Generic;

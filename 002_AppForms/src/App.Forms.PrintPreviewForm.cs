@@ -4,7 +4,6 @@ namespace App.Forms
     using System.Windows.Forms;
     using HaierLib.Controls;
     using System.ComponentModel;
-    using HaierLib.Function;    
     using SolraBex.BLL;
 
 

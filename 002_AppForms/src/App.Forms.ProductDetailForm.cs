@@ -3,8 +3,6 @@ namespace App.Forms
     using System.Windows.Forms;
     using System.Data.SqlClient;
     using SolraBex.BLL;    
-    using HaierLib.Function;
-    using SolraBex.Resource;
     using SolraBex.Interface;
     using HaierLib.Controls;
     using System.ComponentModel;

@@ -1,10 +1,8 @@
 namespace App.Forms
 {
     using System.Windows.Forms;
-    using HaierLib.Function;
     using SolraBex.BLL;
     using SolraBex.Interface;
-    using SolraBex.Barcode;
     using System.Threading;
     using HaierLib.Controls;
     using System.ComponentModel;

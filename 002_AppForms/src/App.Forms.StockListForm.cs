@@ -6,8 +6,6 @@ namespace App.Forms
     using SolraBex.BLL;    
     using HaierLib.Controls;
     using SolraBex.Interface;
-    using HaierLib.Function;
-    using SolraBex.Barcode;
     using System.ComponentModel;
 
     /// <summary>

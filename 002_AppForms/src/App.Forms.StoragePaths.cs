@@ -3,7 +3,6 @@ namespace App.Forms
     using SolraBex.BLL;
     using SolraBex.Interface;
     using HaierLib.Controls;
-    using HaierLib.Function;
 
     /// <summary>
     /// Holds storage path settings shared by the whole process.

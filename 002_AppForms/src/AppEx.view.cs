@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using HaierLib.Controls;
-using HaierLib.Function;
 using System.Runtime.CompilerServices;
 
 using App.Configuration;

@@ -1,7 +1,7 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Threading;
-using IxridexLib.Controls;
+using HaierLib.Controls;
 using System.Media;
 using SolraBex.Interface;
 

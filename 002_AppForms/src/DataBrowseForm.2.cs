@@ -7,7 +7,7 @@ using SolraBex.BLL;
 
 namespace App.Forms
 {
-    public class DataBrowseForm : Form
+    public partial class DataBrowseForm : Form
     {
         internal int PageIndex = 0;
         /// <summary>

@@ -2,7 +2,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data;
 using System.Threading;
-using IxridexLib.Controls;
+using HaierLib.Controls;
 
 namespace App.Forms
 {
@@ -11,7 +11,7 @@ namespace App.Forms
 	/// dropdown and a search box. The constructor does not call InitializeComponent, so none of the
 	/// control fields are created by it and all of them stay null.
 	/// </summary>
-	public class DataBrowseForm : Form 
+	public partial class DataBrowseForm : Form 
 	{
         internal int currentIndex;
         internal string currentFilter;

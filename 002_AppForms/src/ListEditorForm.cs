@@ -2,7 +2,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Data;
-using IxridexLib.Controls;
+using HaierLib.Controls;
 
 namespace App.Forms
 {

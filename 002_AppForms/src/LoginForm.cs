@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 using SolraBex.BLL;
 
-using SolraBex.Resource;
 
 using HaierLib.Controls;
 

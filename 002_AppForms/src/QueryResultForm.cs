@@ -1,7 +1,7 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data;
-using IxridexLib.Controls;
+using HaierLib.Controls;
 using System.Threading;
 using SolraBex.BLL;
 

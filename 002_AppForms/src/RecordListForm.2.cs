@@ -5,7 +5,7 @@ using HaierLib.Controls;
 
 namespace App.Forms
 {
-    public class RecordListForm : Form
+    public partial class RecordListForm : Form
     {
         internal IContainer Components;
         internal Panel SearchPanel;

@@ -1,6 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using IxridexLib.Controls;
+using HaierLib.Controls;
 using System.Threading;
 
 namespace App.Forms

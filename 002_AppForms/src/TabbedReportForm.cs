@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data;
-using IxridexLib.Controls;
+using HaierLib.Controls;
 using System.Threading;
 using SolraBex.BLL;
 

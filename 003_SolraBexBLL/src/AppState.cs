@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using System.Security.Cryptography;
-using SolraBex.Function;
 
 namespace SolraBex.BLL
 {

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using SolraBex.Function;
 using System.Media;
 using System.Resources;
 

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using SolraBex.Function;
 using System.Runtime.InteropServices;
 using SolraBex.Interface;
 

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using SolraBex.Function;
 using SolraBex.Interface;
 
 namespace SolraBex.BLL
