@@ -147,6 +147,33 @@ namespace App.Forms
             }
         }
 
+        /// <summary>
+        /// Keeps the row that is current in dataGridView1.
+        /// </summary>
+        private void HandleFirstEvent(object sender, EventArgs e)
+        {
+            this.KeepCurrentRow(this.dataGridView1);
+        }
+
+        /// <summary>
+        /// Keeps the row that is current in dataGridView2.
+        /// </summary>
+        private void HandleSecondEvent(object sender, EventArgs e)
+        {
+            this.KeepCurrentRow(this.dataGridView2);
+        }
+
+        /// <summary>
+        /// currentIndex is -1 while the grid has no current row, and currentRow is null unless the
+        /// current row is bound to a DataRowView.
+        /// </summary>
+        private void KeepCurrentRow(DataGridView grid)
+        {
+            this.currentIndex = grid.CurrentCellAddress.Y;
+            DataRowView view = (this.currentIndex < 0) ? null : (grid.Rows[this.currentIndex].DataBoundItem as DataRowView);
+            this.currentRow = (view == null) ? null : view.Row;
+        }
+
     } 
 
 } 
