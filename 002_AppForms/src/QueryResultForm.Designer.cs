@@ -230,7 +230,7 @@ namespace App.Forms
             this.panel2.Controls.Add(this.dataGridView1);
             this.panel2.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel2.Name = "panel2";
-            this.panel2.Size = new System.Drawing.Size(800, 30);
+            this.panel2.Size = new System.Drawing.Size(800, 160);
             this.panel2.TabIndex = 2;
             // 
             // splitter1
