@@ -411,6 +411,7 @@ namespace App.Forms
             this.Controls.Add(this.panel1);
             this.Controls.Add(this.toolStrip1);
             this.Name = "CustomerWindow";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.CustomerWindow_FormClosing);
             this.contextMenuStrip1.ResumeLayout(false);
             this.toolStrip1.ResumeLayout(false);
             this.toolStrip1.PerformLayout();

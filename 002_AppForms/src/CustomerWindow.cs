@@ -71,13 +71,24 @@ namespace App.Forms
         /// <summary>
         /// Customer screen with a toolbar, a search box, filter text boxes, a date picker and a
         /// grid. productBrowserForm, productInfo, currentValue and flag are left at their defaults
-        /// here. Unlike the other loading screens, this class shows no FormClosing handler, so
-        /// workerThread is not aborted on close by the code shown.
+        /// here.
         /// </summary>
         public CustomerWindow() 
 		{
 			// 此调用是 Windows Form 设计器所必需的。
 			InitializeComponent();
+        }
+
+        /// <summary>
+        /// Aborts a load that is still running when the form closes, as the other loading screens
+        /// do. workerThread stays null until a load is started.
+        /// </summary>
+        private void CustomerWindow_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if ((this.workerThread != null))
+            {
+                this.workerThread.Abort();
+            }
         }
     } 
 } 

@@ -497,6 +497,7 @@ namespace App.Forms
             this.Controls.Add(this.panel4);
             this.Controls.Add(this.panel1);
             this.Name = "QueryResultForm";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.QueryResultForm_FormClosing);
             this.panel4.ResumeLayout(false);
             this.panel4.PerformLayout();
             this.panel3.ResumeLayout(false);

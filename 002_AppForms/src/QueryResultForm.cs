@@ -80,13 +80,24 @@ namespace App.Forms
         /// <summary>
         /// Query screen with two grids, a date-time picker, twelve option buttons, dropdowns, a
         /// search box and three navigation items. currentFilter, dataView and queryDataService stay
-        /// null, and currentIndex and counter stay 0, until set elsewhere. No FormClosing handler
-        /// is shown in this class, so workerThread is not aborted on close here.
+        /// null, and currentIndex and counter stay 0, until set elsewhere.
         /// </summary>
         public QueryResultForm() 
 		{
 			// 此调用是 Windows Form 设计器所必需的。
 			this.InitializeComponent();
+        }
+
+        /// <summary>
+        /// Aborts a query that is still running when the form closes, as the other loading screens
+        /// do. workerThread stays null until a query is started.
+        /// </summary>
+        private void QueryResultForm_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if ((this.workerThread != null))
+            {
+                this.workerThread.Abort();
+            }
         }
     } 
 } 

@@ -88,6 +88,8 @@ namespace App.Tests
         }
 
         [Theory]
+        [InlineData(typeof(CustomerWindow))]
+        [InlineData(typeof(QueryResultForm))]
         [InlineData(typeof(RecordListForm))]
         [InlineData(typeof(DateFilterForm))]
         [InlineData(typeof(TabbedReportForm))]
