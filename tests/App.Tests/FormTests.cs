@@ -73,7 +73,8 @@ namespace App.Tests
                 var found = new HashSet<object>();
                 Collect(form, found);
                 // The file with the constructor names its controls in lower case; RecordListForm's
-                // other half (RecordListForm.2.cs) names its own fields in upper case and builds none.
+                // other half (RecordListForm.AlternateLayout.cs) names its own fields in upper case
+                // and builds none.
                 var declared = formType.GetFields(Fields).Where(f => char.IsLower(f.Name[0])
                     && new[] { typeof(Control), typeof(ToolStripItem), typeof(DataGridViewColumn) }.Any(t => t.IsAssignableFrom(f.FieldType))
                     && !typeof(Form).IsAssignableFrom(f.FieldType)).ToList();
