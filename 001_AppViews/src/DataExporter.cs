@@ -17,7 +17,7 @@ namespace App.Views
         /// </summary>
         internal InventoryService inventoryService = null;
         internal DataSearchForm searchForm = null;
-        internal CatalogService catalogService = null;
+        internal CatalogForm catalogForm = null;
         internal QuantityDialog quantityDialog = null;
         /// <summary>
         /// Reference to the batch processing form declared in this codebase, which this screen

@@ -70,7 +70,7 @@ namespace App.Views
         /// Starts out null. It has to be assigned before any lookup runs, because nothing in the
         /// declaration creates it.
         /// </summary>
-        internal CatalogService catalogService = null;
+        internal CatalogForm catalogForm = null;
         /// <summary>
         /// Null while no background load is running. A non-null value only means a thread was
         /// started at some point, not that it is still running.

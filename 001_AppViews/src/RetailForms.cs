@@ -71,7 +71,7 @@ namespace App.Views
         internal string currentKey;
     }
 
-    public class CatalogService : Form
+    public class CatalogForm : Form
     {
         internal IContainer components;
         internal Label label1;
@@ -155,11 +155,11 @@ namespace App.Views
     public class ProductEditForm : Form
     {
         /// <summary>
-        /// The edit form keeps a reference to a CatalogService instance and to its own
+        /// The edit form keeps a reference to a CatalogForm instance and to its own
         /// currentProduct. Which of the two forms owns the product object is set outside these
         /// fields, so edits made through one can be visible in the other.
         /// </summary>
-        internal CatalogService catalog;
+        internal CatalogForm catalog;
         internal Thread workerThread;
         /// <summary>
         /// currentProduct and currentKey identify the record being edited. A null product with a
@@ -360,7 +360,7 @@ namespace App.Views
         /// The document form holds the child forms it shows. Disposing it does not dispose these
         /// forms unless they are added to components or closed explicitly.
         /// </summary>
-        internal DocumentModel document;
+        internal DocumentGridForm document;
         internal ProductSummaryForm summaryForm;
         internal PermissionForm permissionForm;
         internal IContainer components;
@@ -446,7 +446,7 @@ namespace App.Views
         internal DataGridViewTextBoxColumn column40;
         /// <summary>
         /// Commit the pending edit before reading this check column, for the same reason as on
-        /// CatalogService.
+        /// CatalogForm.
         /// </summary>
         internal DataGridViewCheckBoxColumn checkColumn;
         internal DataGridViewTextBoxColumn column41;

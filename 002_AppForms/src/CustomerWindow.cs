@@ -85,7 +85,7 @@ namespace App.Forms
         /// </summary>
         private void CustomerWindow_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if ((this.workerThread != null))
+            if (this.workerThread != null)
             {
                 this.workerThread.Abort();
             }

@@ -49,7 +49,7 @@ namespace App.Forms
         /// </summary>
         private void DateFilterForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if ((this.workerThread != null))
+            if (this.workerThread != null)
             {
                 // Abort injects ThreadAbortException into the worker. If the thread has already
                 // ended, the call has no effect.

@@ -94,7 +94,7 @@ namespace App.Forms
         /// </summary>
         private void QueryResultForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if ((this.workerThread != null))
+            if (this.workerThread != null)
             {
                 this.workerThread.Abort();
             }

@@ -61,7 +61,7 @@ namespace App.Forms
         /// </summary>
         private void RecordListForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if ((this.workerThread != null))
+            if (this.workerThread != null)
             {
                 // Abort raises ThreadAbortException inside the worker wherever it happens to be
                 // running. Calling it on a thread that has already finished has no effect.

@@ -17,8 +17,8 @@ namespace App.Forms
         internal int counter;
         internal OrderService orderService;
         internal LookupDataService lookupDataService;
-        internal EventHandler firstEventHandler;
-        internal EventHandler secondEventHandler;
+        internal EventHandler firstGridSelectionHandler;
+        internal EventHandler secondGridSelectionHandler;
         internal IContainer components;
         internal Label label1;
         internal ToolStrip toolStrip1;
@@ -112,8 +112,8 @@ namespace App.Forms
             // Because the same delegate instances are kept, the same handler can be attached with
             // += and later removed with -=. A freshly created delegate would also be equal on
             // removal, but keeping the instances makes the pairing explicit.
-            this.firstEventHandler = new EventHandler(this.HandleFirstEvent);
-            this.secondEventHandler = new EventHandler(this.HandleSecondEvent);
+            this.firstGridSelectionHandler = new EventHandler(this.dataGridView1_SelectionChanged);
+            this.secondGridSelectionHandler = new EventHandler(this.dataGridView2_SelectionChanged);
             this.InitializeComponent();
         }
 
@@ -139,7 +139,7 @@ namespace App.Forms
         /// </summary>
         private void TabbedReportForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if ((this.workerThread != null))
+            if (this.workerThread != null)
             {
                 // Interrupts the worker at any point with ThreadAbortException. Code in the worker
                 // that updates the grid through the form must not rely on running to completion.
@@ -150,7 +150,7 @@ namespace App.Forms
         /// <summary>
         /// Keeps the row that is current in dataGridView1.
         /// </summary>
-        private void HandleFirstEvent(object sender, EventArgs e)
+        private void dataGridView1_SelectionChanged(object sender, EventArgs e)
         {
             this.KeepCurrentRow(this.dataGridView1);
         }
@@ -158,7 +158,7 @@ namespace App.Forms
         /// <summary>
         /// Keeps the row that is current in dataGridView2.
         /// </summary>
-        private void HandleSecondEvent(object sender, EventArgs e)
+        private void dataGridView2_SelectionChanged(object sender, EventArgs e)
         {
             this.KeepCurrentRow(this.dataGridView2);
         }

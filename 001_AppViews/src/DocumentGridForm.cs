@@ -7,7 +7,7 @@ namespace App.Views
     /// <summary>
     /// Small grid form with text columns and one check-box column for marking rows.
     /// </summary>
-    public class DocumentModel : Form
+    public class DocumentGridForm : Form
     {
         internal IContainer components;
         internal Label titleLabel;
